@@ -140,7 +140,7 @@ namespace ActualizadorSistema.Formularios
             }
             catch (Exception error)
             {
-                ListaErrores.Add(new UpdateFileInfo(NombreArchivo, Version, error.Message));
+                DownloadClient_DownloadFileCompleted(downloadClient, new AsyncCompletedEventArgs(error, false, null));
             }
 
         }
@@ -198,10 +198,17 @@ namespace ActualizadorSistema.Formularios
         {
             if (!e.Cancelled)
             {
-                FilaActual.Estatus = "Descargado";
+                if (e.Error != null)
+                {
+                    ListaErrores.Add(new UpdateFileInfo(FilaActual.NombreArchivo, FilaActual.Version, e.Error.Message));
+                }
+                else
+                {
+                    FilaActual.Estatus = "Descargado";
+                    Barra_ProgresoInstalacion.Increment(100);
+                }
 
                 this.Dgrid_Archivos.RefreshRow(indice);
-                Barra_ProgresoInstalacion.Increment(100);
 
                 Barra_ProgresoDescarga.EditValue = 0;
 
