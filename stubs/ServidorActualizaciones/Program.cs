@@ -36,8 +36,9 @@ namespace ServidorActualizaciones
             {
                 HttpListenerContext contexto = listener.GetContext();
                 string nombre = Uri.UnescapeDataString(contexto.Request.Url.AbsolutePath.TrimStart('/'));
+                string ruta = Path.Combine(carpeta, nombre);
                 byte[] cuerpo = nombre == "Actualizacion.dat" ? actualizacion
-                    : file.ListaArchivos.Exists(a => a.NombreArchivo == nombre) ? File.ReadAllBytes(Path.Combine(carpeta, nombre)) : null;
+                    : nombre == Path.GetFileName(nombre) && File.Exists(ruta) ? File.ReadAllBytes(ruta) : null;
                 if (cuerpo == null)
                 {
                     contexto.Response.StatusCode = 404;
