@@ -101,14 +101,12 @@ namespace ActualizadorSistema.Formularios
         private void DescargarArchivo()
         {
             string NombreArchivo = "";
-            string Version = "";
             try
             {
                 System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
                 FilaActual = ListaDatos[indice];
                 NombreArchivo = FilaActual.NombreArchivo;
-                Version = FilaActual.Version;
 
                 EstablecerStatus(string.Format("Descargando {0}... ({1} de {2})", NombreArchivo, indice + 1, DgridControl_Archivos.MainView.RowCount));
 
