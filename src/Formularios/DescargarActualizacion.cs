@@ -24,6 +24,7 @@ namespace ActualizadorSistema.Formularios
         
         List<Datos> ListaDatos = new List<Datos>();
         Datos FilaActual;
+        string RutaRespaldada;
 
         public bool Actualizado { get; private set; } = false;
 
@@ -107,6 +108,7 @@ namespace ActualizadorSistema.Formularios
 
                 FilaActual = ListaDatos[indice];
                 NombreArchivo = FilaActual.NombreArchivo;
+                RutaRespaldada = null;
 
                 EstablecerStatus(string.Format("Descargando {0}... ({1} de {2})", NombreArchivo, indice + 1, DgridControl_Archivos.MainView.RowCount));
 
@@ -132,6 +134,7 @@ namespace ActualizadorSistema.Formularios
                 {
                     if (File.Exists(RutaDescargaActualizacion + ".bak")) File.Delete(RutaDescargaActualizacion + ".bak");
                     File.Move(RutaDescargaActualizacion, RutaDescargaActualizacion + ".bak");
+                    RutaRespaldada = RutaDescargaActualizacion;
                 }
 
                 downloadClient.DownloadFileAsync(new Uri(RutaWeb + "?raw=true"), RutaDescargaActualizacion);
@@ -154,13 +157,14 @@ namespace ActualizadorSistema.Formularios
         private void RestaurarArchivosCancelados()
         {
             downloadClient.CancelAsync();
-            if (Convert.ToDouble(Barra_ProgresoInstalacion.EditValue) > 0)
+            if (!Btn_DescargarInstalar.Enabled)
             {
                 DirectoryInfo dir = new DirectoryInfo(Application.StartupPath);
                 foreach (FileInfo file in dir.GetFiles("*.bak", SearchOption.TopDirectoryOnly))
                 {
                     if (File.Exists(file.Name.Replace(".bak", "")))
                     {
+                        if (File.Exists(file.Name.Replace(".bak", ".old"))) File.Delete(file.Name.Replace(".bak", ".old"));
                         File.Move(file.Name.Replace(".bak", ""), file.Name.Replace(".bak", ".old"));
                     }
                     if (File.Exists(file.Name))
@@ -175,6 +179,7 @@ namespace ActualizadorSistema.Formularios
                     {
                         if (File.Exists(file.FullName.Replace(".bak", "")))
                         {
+                            if (File.Exists(file.FullName.Replace(".bak", ".old"))) File.Delete(file.FullName.Replace(".bak", ".old"));
                             File.Move(file.FullName.Replace(".bak", ""), file.FullName.Replace(".bak", ".old"));
                         }
                         if (File.Exists(file.FullName))
@@ -199,6 +204,7 @@ namespace ActualizadorSistema.Formularios
                 if (e.Error != null)
                 {
                     ListaErrores.Add(new UpdateFileInfo(FilaActual.NombreArchivo, FilaActual.Version, e.Error.Message));
+                    if (RutaRespaldada != null) File.Copy(RutaRespaldada + ".bak", RutaRespaldada, true);
                 }
                 else
                 {

@@ -75,10 +75,12 @@ namespace ActualizadorSistema.Tests
             using (DescargarActualizacion form = Dialogo(servidor.Url, "Falta.dll", "../fuera.repx", "Nuevo.dll"))
             {
                 Directory.CreateDirectory("Reportes");
+                File.WriteAllText("Falta.dll", "libreria vieja");
                 List<string> filas = new List<string>(), errores = new List<string>();
 
                 Instalar(form, filas, errores);
 
+                Assert.Equal("libreria vieja", File.ReadAllText("Falta.dll"));
                 Assert.Equal(Libreria, File.ReadAllBytes("Nuevo.dll"));
                 Assert.Equal("Descargado", filas[2]);
                 Assert.DoesNotContain("Descargado", filas.GetRange(0, 2));
