@@ -70,7 +70,7 @@ namespace ActualizadorSistema.Formularios
             Lbl_Estatus.Text = "Estatus: " + mensaje;
         }
 
-        private string FormatoBytes(long bytes, int posicion_decimal, bool mostar_tipo_byte)
+        private string FormatoBytes(long bytes, int posicion_decimal, bool mostrar_tipo_byte)
         {
             double mbytes = bytes;
             string tipo_bytes = "B";
@@ -94,7 +94,7 @@ namespace ActualizadorSistema.Formularios
             if (posicion_decimal > 0) format += ":0.";
             for (int i = 0; i < posicion_decimal; i++) format += "0";
             format += "}";
-            if (mostar_tipo_byte) format += tipo_bytes;
+            if (mostrar_tipo_byte) format += tipo_bytes;
             return string.Format(format, mbytes);
         }
 
